@@ -182,7 +182,7 @@ namespace com._belbenex_software.download_software
                AddApp("-");
 
                /* Other applications */
-               AddApp("DocusTree", "https://www.belbenex-software.com/d/DocusTree/docustree/");
+               AddApp("DocusTree", "https://www.belbenex-software.com/d/DocusTree/", "https://www.belbenex-software.com/docustree/");
                AddApp("Select and Calculate", "https://www.belbenex-software.com/d/SelectAndCalculate/", "https://www.belbenex-software.com/select-and-calculate/");
                AddApp("Select and Evaluate", "https://www.belbenex-software.com/d/SelectAndEvaluate/", "https://www.belbenex-software.com/select-and-evaluate/");
                AddApp("Standalone EXE Document Locker", "https://www.belbenex-software.com/d/StandaloneEXEDocumentLocker/", "https://www.belbenex-software.com/standalone-exe-document-locker/");

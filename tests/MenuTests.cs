@@ -40,7 +40,7 @@ namespace com._belbenex_software.download_software.Tests
 
                Assert.Equal("https://www.belbenex-software.com/audio-converter-belbenex/", Item(menu, "Audio Applications", "Audio Converter belbenex").Tag);
                Assert.Equal("https://paperworks.example", Item(menu, "Online Tools", "paperworks.example").Tag);
-               Assert.Equal("https://www.belbenex-software.com/d/DocusTree/docustree/", Item(menu, "Other Applications", "DocusTree").Tag);
+               Assert.Equal("https://www.belbenex-software.com/docustree/", Item(menu, "Other Applications", "DocusTree").Tag);
           }
 
           [Fact]
