@@ -260,11 +260,11 @@ namespace com._belbenex_software.download_software
           }
 
           /// <summary>
-          /// The third argument is stored as DSApp.ProductURL, not Desc, and Desc stays "".
+          /// Desc stays "".
           /// </summary>
-          public void AddApp(string app, string url, string desc)
+          public void AddApp(string app, string url, string productURL)
           {
-               DSApp DsApp = new DSApp(app, url, desc);
+               DSApp DsApp = new DSApp(app, url, productURL);
                DsApps.Add(DsApp);
           }
 
