@@ -214,12 +214,12 @@ namespace com._belbenex_software.download_software
                          {
                               // IndexOf returns -1 when Url has no "/d/" segment, which sends the
                               // item to Url below whatever ProductURL holds.
-                              int k1 = DsApps[k].Url.IndexOf("/d/");
+                              int downloadPathIndex = DsApps[k].Url.IndexOf("/d/");
                               ToolStripMenuItem tsi2;
                               // ProductURL wins only when both tests pass. A three-argument entry
                               // with a "/d/" Url opens its product page, and a two-argument entry
                               // has ProductURL "" and opens Url.
-                              if (k1 >= 0 && DsApps[k].ProductURL != "")
+                              if (downloadPathIndex >= 0 && DsApps[k].ProductURL != "")
                               {
                                    tsi2 = new ToolStripMenuItem(DsApps[j].App);
                                    tsi2.Tag = DsApps[k].ProductURL;
