@@ -264,8 +264,7 @@ namespace com._belbenex_software.download_software
           /// </summary>
           public void AddApp(string app, string url, string productURL)
           {
-               DSApp DsApp = new DSApp(app, url, productURL);
-               DsApps.Add(DsApp);
+               DsApps.Add(new DSApp(app, url, productURL));
           }
 
           /// <summary>
@@ -273,8 +272,7 @@ namespace com._belbenex_software.download_software
           /// </summary>
           public void AddApp(string app, string url)
           {
-               DSApp DsApp = new DSApp(app, url, "");
-               DsApps.Add(DsApp);
+               DsApps.Add(new DSApp(app, url, ""));
           }
 
           /// <summary>
@@ -283,8 +281,7 @@ namespace com._belbenex_software.download_software
           /// </summary>
           public void AddApp(string app)
           {
-               DSApp DsApp = new DSApp(app, app, app);
-               DsApps.Add(DsApp);
+               DsApps.Add(new DSApp(app, app, app));
           }
 
      }
